@@ -51,3 +51,19 @@ internal sealed class MySettings : global::System.Configuration.ApplicationSetti
 		}
 	}
 }
+
+[global::Microsoft.VisualBasic.CompilerServices.StandardModule]
+[global::Microsoft.VisualBasic.HideModuleName]
+[global::System.Diagnostics.DebuggerNonUserCode]
+[global::System.Runtime.CompilerServices.CompilerGenerated]
+internal sealed class MySettingsProperty
+{
+	[global::System.ComponentModel.Design.HelpKeyword("My.Settings")]
+	internal static global::SteamShortcut.My.MySettings Settings
+	{
+		get
+		{
+			return global::SteamShortcut.My.MySettings.Default;
+		}
+	}
+}

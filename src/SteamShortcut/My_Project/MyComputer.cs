@@ -1,0 +1,7 @@
+namespace SteamShortcut.My;
+
+[global::System.CodeDom.Compiler.GeneratedCode("MyTemplate", "11.0.0.0")]
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+internal class MyComputer : global::Microsoft.VisualBasic.Devices.Computer
+{
+}
