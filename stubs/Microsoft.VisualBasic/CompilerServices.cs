@@ -27,19 +27,24 @@ public sealed class Operators
 
 public sealed class NewLateBinding
 {
+	private static object InvokeMember(object Instance, string MemberName, global::System.Reflection.BindingFlags Flags, object[] Arguments)
+	{
+		return Instance.GetType().InvokeMember(MemberName, Flags | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, Instance, Arguments);
+	}
+
 	public static object LateGet(object Instance, global::System.Type Type, string MemberName, object[] Arguments, string[] ArgumentNames, global::System.Type[] TypeArguments, bool[] CopyBack)
 	{
-		return Instance.GetType().InvokeMember(MemberName, global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.GetProperty | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, Instance, Arguments);
+		return InvokeMember(Instance, MemberName, global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.GetProperty, Arguments);
 	}
 
 	public static void LateSet(object Instance, global::System.Type Type, string MemberName, object[] Arguments, string[] ArgumentNames, global::System.Type[] TypeArguments)
 	{
-		Instance.GetType().InvokeMember(MemberName, global::System.Reflection.BindingFlags.SetProperty | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, Instance, Arguments);
+		InvokeMember(Instance, MemberName, global::System.Reflection.BindingFlags.SetProperty, Arguments);
 	}
 
 	public static object LateCall(object Instance, global::System.Type Type, string MemberName, object[] Arguments, string[] ArgumentNames, global::System.Type[] TypeArguments, bool[] CopyBack, bool IgnoreReturn)
 	{
-		return Instance.GetType().InvokeMember(MemberName, global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, Instance, Arguments);
+		return InvokeMember(Instance, MemberName, global::System.Reflection.BindingFlags.InvokeMethod, Arguments);
 	}
 }
 
