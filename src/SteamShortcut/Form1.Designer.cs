@@ -41,9 +41,8 @@ public class Form1 : global::System.Windows.Forms.Form
 		catch (global::System.Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			string result = "";
 			ProjectData.ClearProjectError();
-			return result;
+			return "";
 		}
 	}
 
@@ -120,17 +119,15 @@ public class Form1 : global::System.Windows.Forms.Form
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		set
 		{
-			global::System.EventHandler value2 = Button1_Click;
-			global::System.Windows.Forms.Button button = _Button1;
-			if (button != null)
+			global::System.EventHandler handler = Button1_Click;
+			if (_Button1 != null)
 			{
-				button.Click -= value2;
+				_Button1.Click -= handler;
 			}
 			_Button1 = value;
-			button = _Button1;
-			if (button != null)
+			if (_Button1 != null)
 			{
-				button.Click += value2;
+				_Button1.Click += handler;
 			}
 		}
 	}
