@@ -66,8 +66,7 @@ internal sealed class MyProject
 				}
 				catch (global::System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException != null)
 				{
-					string resourceString = global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
-					throw new global::System.InvalidOperationException(resourceString, ex.InnerException);
+					throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
 				}
 				finally
 				{
